@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class ChangerLevel : MonoBehaviour
+{
+	public void ChangeScrene(int level)
+	{
+		Application.LoadLevel(level);
+	}
+}

@@ -1,0 +1,4 @@
+public class EnemyKilled
+{
+	public static int enemyKilledPoint;
+}

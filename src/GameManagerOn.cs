@@ -1,0 +1,6 @@
+public class GameManagerOn
+{
+	public static int levelNum;
+
+	public static int takeNum;
+}
