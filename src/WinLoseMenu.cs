@@ -46,7 +46,7 @@ public class WinLoseMenu : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-		if (Input.GetButton ("Fire1")) {Application.LoadLevel(0);}
+		if (Input.GetButtonDown ("Fire1")) {Application.LoadLevel(0);}
 
 		// Any nonzero takeNum shows lose. Setting both panels every frame keeps exactly one
 		// visible.

@@ -93,7 +93,7 @@ namespace UnityEngine
 	{
 		public static string button;
 
-		public static bool GetButton(string buttonName)
+		public static bool GetButtonDown(string buttonName)
 		{
 			return buttonName == button;
 		}
