@@ -61,9 +61,9 @@ public class WinLoseMenu : MonoBehaviour {
 			winPanel.SetActive(false);
 		}
 
-		scoreText.text = string.Empty + score;
+		scoreText.text = "" + score;
 
-		killedText.text = string.Empty + killed;
+		killedText.text = "" + killed;
 
 	
 	}
