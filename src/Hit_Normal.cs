@@ -3,8 +3,8 @@ using UnityEngine;
 public class Hit_Normal : AS_BulletHiter
 {
     public GameObject Myself;
-    EnemyHealthOn anim;
-    ChangerLevel cngLev;
+    EnemyHealthOn enemyHealth;
+    ChangerLevel levelChanger;
     public override void OnHit(RaycastHit hit, AS_Bullet bullet)
     {
         AddAudio(hit.point);
@@ -13,17 +13,17 @@ public class Hit_Normal : AS_BulletHiter
 
         if (Myself.GetComponent<EnemyHealthOn>() != null)
         {
-            anim = Myself.GetComponent<EnemyHealthOn>();
+            enemyHealth = Myself.GetComponent<EnemyHealthOn>();
             // Every hit deals a fixed 10 damage.
-            anim.TakeDamage(10, hit);
+            enemyHealth.TakeDamage(10, hit);
         }
 
         // Not an else: an object with both components takes damage and still triggers the scene
         // change.
         if (Myself.GetComponent<ChangerLevel>() != null)
         {
-            cngLev = Myself.GetComponent<ChangerLevel>();
-            cngLev.ChangeScrene(0);
+            levelChanger = Myself.GetComponent<ChangerLevel>();
+            levelChanger.ChangeScrene(0);
         }
         Debug.Log("Hitted");
     }
